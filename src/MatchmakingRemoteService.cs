@@ -1,0 +1,33 @@
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Il2CppDummyDll;
+
+/// <summary>
+/// Each method maps to a remote method by the name in its RemoteMethod attribute, so renaming a C#
+/// method leaves the wire name unchanged.
+/// </summary>
+[Token(Token = "0x2000020")]
+[RemoteService("MatchmakingRemoteService")]
+public class MatchmakingRemoteService : RemoteServiceBase, IMatchmakingRemoteService, IRemoteService
+{
+	[Token(Token = "0x6000115")]
+	[RemoteMethod("confirm")]
+	public Task ConfirmAsync([Optional] CancellationToken cancellationToken)
+	{
+		// Returns null rather than a task, so awaiting this call throws until a real body exists.
+		return null;
+	}
+	[Token(Token = "0x6000116")]
+	[RemoteMethod("start")]
+	public Task StartAsync(MatchmakingStartRequest request, [Optional] CancellationToken cancellationToken)
+	{
+		return null;
+	}
+	[Token(Token = "0x6000117")]
+	[RemoteMethod("cancel")]
+	public Task CancelAsync([Optional] CancellationToken cancellationToken)
+	{
+		return null;
+	}
+}
