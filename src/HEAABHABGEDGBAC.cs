@@ -9,6 +9,22 @@ using System.Diagnostics;
 public static class HEAABHABGEDGBAC {
   private static Google.Protobuf.Reflection.FileDescriptor descriptor;
   public static Google.Protobuf.Reflection.FileDescriptor DCHCDFDGGBCACDG { get { return descriptor; } }
+  static HEAABHABGEDGBAC() {
+    byte[] descriptorData = System.Convert.FromBase64String(string.Concat(
+        "ChVIRUFBQkhBQkdFREdCQUMucHJvdG8iHwoPQkNFQkhEQUJCRkVFQkhDEgwK",
+        "BHRleHQYASABKAkiEQoPREFFQ0VGRUhHQkdIRUFEImwKD0FFRkNIR0NIRkZD",
+        "RUNBRRISCgpmaXJzdF90ZXh0GAEgASgJEiAKBnJlY29yZBgCIAEoCzIQLkJF",
+        "R0dFRUVBQkJGQ0dBRBITCgtzZWNvbmRfdGV4dBgDIAEoCRIOCgZudW1iZXIY",
+        "BCABKAUiEQoPQkVHR0VFRUFCQkZDR0FEYgZwcm90bzM="));
+    descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
+        new Google.Protobuf.Reflection.FileDescriptor[] { },
+        new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(BCEBHDABBFEEBHC), BCEBHDABBFEEBHC.GDHGGAACBBFCEHE, new[]{ "HDFEBECHGBFHBGB" }, null, null, null),
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(DAECEFEHGBGHEAD), DAECEFEHGBGHEAD.GDHGGAACBBFCEHE, null, null, null, null),
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(AEFCHGCHFFCECAE), AEFCHGCHFFCECAE.GDHGGAACBBFCEHE, new[]{ "DDEAEECACFBGAGE", "FFHGFEFFHDHCACA", "DCGDDCAEFEBEABE", "AAEGHEGFADHBGED" }, null, null, null),
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(BEGGEEEABBFCGAD), BEGGEEEABBFCGAD.GDHGGAACBBFCEHE, null, null, null, null)
+        }));
+  }
 }
 public sealed partial class BCEBHDABBFEEBHC : Google.Protobuf.IMessage<BCEBHDABBFEEBHC>, Google.Protobuf.IMessage, System.IEquatable<BCEBHDABBFEEBHC>, Google.Protobuf.IDeepCloneable<BCEBHDABBFEEBHC> {
   /// <summary>
@@ -22,16 +38,23 @@ public sealed partial class BCEBHDABBFEEBHC : Google.Protobuf.IMessage<BCEBHDABB
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor { get { return HEAABHABGEDGBAC.DCHCDFDGGBCACDG.MessageTypes[0]; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public BCEBHDABBFEEBHC() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public BCEBHDABBFEEBHC(BCEBHDABBFEEBHC other) : this() {
+    text_ = other.text_;
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public BCEBHDABBFEEBHC Clone() {
     return new BCEBHDABBFEEBHC(this);
   }
   public const int HCAEDFCBBAGDEAD = 1;
-  private string text_;
+  private string text_ = "";
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public string HDFEBECHGBFHBGB {
     get { return text_; }
     set {
-      text_ = pb::Preconditions.CheckNotNull(value, "value");
+      text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -126,6 +149,12 @@ public sealed partial class DAECEFEHGBGHEAD : Google.Protobuf.IMessage<DAECEFEHG
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor { get { return HEAABHABGEDGBAC.DCHCDFDGGBCACDG.MessageTypes[1]; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public DAECEFEHGBGHEAD() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public DAECEFEHGBGHEAD(DAECEFEHGBGHEAD other) : this() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public DAECEFEHGBGHEAD Clone() {
     return new DAECEFEHGBGHEAD(this);
   }
@@ -195,17 +224,27 @@ public sealed partial class AEFCHGCHFFCECAE : Google.Protobuf.IMessage<AEFCHGCHF
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor { get { return HEAABHABGEDGBAC.DCHCDFDGGBCACDG.MessageTypes[2]; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public AEFCHGCHFFCECAE() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public AEFCHGCHFFCECAE(AEFCHGCHFFCECAE other) : this() {
+    firstText_ = other.firstText_;
+    record_ = other.record_ != null ? other.record_.Clone() : null;
+    secondText_ = other.secondText_;
+    number_ = other.number_;
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public AEFCHGCHFFCECAE Clone() {
     return new AEFCHGCHFFCECAE(this);
   }
   public const int BGHCFDDHDBFDEGB = 1;
-  private string firstText_;
+  private string firstText_ = "";
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public string DDEAEECACFBGAGE {
     get { return firstText_; }
     set {
       // A null is rejected with an exception. An empty string is the "unset" value.
-      firstText_ = pb::Preconditions.CheckNotNull(value, "value");
+      firstText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
   public const int CEFDEGDAEHDDEEC = 2;
@@ -220,12 +259,12 @@ public sealed partial class AEFCHGCHFFCECAE : Google.Protobuf.IMessage<AEFCHGCHF
     }
   }
   public const int GEFBBHHGHCAFHFA = 3;
-  private string secondText_;
+  private string secondText_ = "";
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public string DCGDDCAEFEBEABE {
     get { return secondText_; }
     set {
-      secondText_ = pb::Preconditions.CheckNotNull(value, "value");
+      secondText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
   public const int HCBAGEHFBEHGADB = 4;
@@ -374,6 +413,77 @@ public sealed partial class AEFCHGCHFFCECAE : Google.Protobuf.IMessage<AEFCHGCHF
         AAEGHEGFADHBGED = input.ReadInt32();
         break;
       }
+    }
+    }
+  }
+}
+public sealed partial class BEGGEEEABBFCGAD : Google.Protobuf.IMessage<BEGGEEEABBFCGAD>, Google.Protobuf.IMessage, System.IEquatable<BEGGEEEABBFCGAD>, Google.Protobuf.IDeepCloneable<BEGGEEEABBFCGAD> {
+  private static readonly Google.Protobuf.MessageParser<BEGGEEEABBFCGAD> parser = new Google.Protobuf.MessageParser<BEGGEEEABBFCGAD>(() => new BEGGEEEABBFCGAD());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static Google.Protobuf.MessageParser<BEGGEEEABBFCGAD> GDHGGAACBBFCEHE { get { return parser; } } 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static Google.Protobuf.Reflection.MessageDescriptor DCHCDFDGGBCACDG { get { return HEAABHABGEDGBAC.DCHCDFDGGBCACDG.MessageTypes[3]; } } 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  Google.Protobuf.Reflection.MessageDescriptor pb::IMessage.Descriptor { get { return HEAABHABGEDGBAC.DCHCDFDGGBCACDG.MessageTypes[3]; } }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public BEGGEEEABBFCGAD() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public BEGGEEEABBFCGAD(BEGGEEEABBFCGAD other) : this() {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public BEGGEEEABBFCGAD Clone() {
+    return new BEGGEEEABBFCGAD(this);
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as BEGGEEEABBFCGAD);
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(BEGGEEEABBFCGAD other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(BEGGEEEABBFCGAD other) {
+    if (other == null) {
+      return;
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+      default:
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        input.SkipLastField();
+        break;
     }
     }
   }

@@ -11,23 +11,26 @@ using Il2CppDummyDll;
 [RemoteService("MatchmakingRemoteService")]
 public class MatchmakingRemoteService : RemoteServiceBase, IMatchmakingRemoteService, IRemoteService
 {
+	public MatchmakingRemoteService(IRemoteCallService remoteCallService) : base(remoteCallService)
+	{
+	}
+
 	[Token(Token = "0x6000115")]
 	[RemoteMethod("confirm")]
 	public Task ConfirmAsync([Optional] CancellationToken cancellationToken)
 	{
-		// Returns null rather than a task, so awaiting this call throws until a real body exists.
-		return null;
+		return InvokeAsync(nameof(ConfirmAsync), cancellationToken);
 	}
 	[Token(Token = "0x6000116")]
 	[RemoteMethod("start")]
 	public Task StartAsync(MatchmakingStartRequest request, [Optional] CancellationToken cancellationToken)
 	{
-		return null;
+		return InvokeAsync(nameof(StartAsync), cancellationToken, request);
 	}
 	[Token(Token = "0x6000117")]
 	[RemoteMethod("cancel")]
 	public Task CancelAsync([Optional] CancellationToken cancellationToken)
 	{
-		return null;
+		return InvokeAsync(nameof(CancelAsync), cancellationToken);
 	}
 }

@@ -25,6 +25,16 @@ namespace Google.Protobuf.Bolt.Matchmaking
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RegionConfiguration() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RegionConfiguration(RegionConfiguration other) : this() {
+      regionList_ = other.regionList_ != null ? other.regionList_.Clone() : null;
+      endpoints_ = other.endpoints_.Clone();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public RegionConfiguration Clone() {
       return new RegionConfiguration(this);
     }

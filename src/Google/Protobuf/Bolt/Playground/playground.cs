@@ -4,6 +4,38 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Google.Protobuf.Bolt.Playground
 {
+  /// <summary>Holder for reflection information generated from playground.proto</summary>
+  public static partial class PlaygroundReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for playground.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static PlaygroundReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChBwbGF5Z3JvdW5kLnByb3RvEh9nb29nbGUucHJvdG9idWYuYm9sdC5wbGF5",
+            "Z3JvdW5kIiQKEUR1bW15RXZlbnRSZXF1ZXN0Eg8KB21lc3NhZ2UYASADKAki",
+            "mgEKEkR1bW15RXZlbnRSZXNwb25zZRI1CgVlcnJvchgBIAEoCzImLmdvb2ds",
+            "ZS5wcm90b2J1Zi5ib2x0LnBsYXlncm91bmQuRXJyb3ISDQoFcmVwbHkYAiAB",
+            "KAkSPgoHZGV0YWlscxgDIAEoCzItLmdvb2dsZS5wcm90b2J1Zi5ib2x0LnBs",
+            "YXlncm91bmQuRXZlbnREZXRhaWxzIgcKBUVycm9yIg4KDEV2ZW50RGV0YWls",
+            "c2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Protobuf.Bolt.Playground.DummyEventRequest), global::Google.Protobuf.Bolt.Playground.DummyEventRequest.Parser, new[]{ "Message" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Protobuf.Bolt.Playground.DummyEventResponse), global::Google.Protobuf.Bolt.Playground.DummyEventResponse.Parser, new[]{ "Error", "Reply", "Details" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Protobuf.Bolt.Playground.Error), global::Google.Protobuf.Bolt.Playground.Error.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Protobuf.Bolt.Playground.EventDetails), global::Google.Protobuf.Bolt.Playground.EventDetails.Parser, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
   #region Messages
   public sealed partial class DummyEventRequest : pb::IMessage<DummyEventRequest> {
     private static readonly pb::MessageParser<DummyEventRequest> _parser = new pb::MessageParser<DummyEventRequest>(() => new DummyEventRequest());
@@ -20,6 +52,15 @@ namespace Google.Protobuf.Bolt.Playground
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public DummyEventRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public DummyEventRequest(DummyEventRequest other) : this() {
+      message_ = other.message_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -128,6 +169,17 @@ namespace Google.Protobuf.Bolt.Playground
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public DummyEventResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public DummyEventResponse(DummyEventResponse other) : this() {
+      error_ = other.error_ != null ? other.error_.Clone() : null;
+      reply_ = other.reply_;
+      details_ = other.details_ != null ? other.details_.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -293,6 +345,176 @@ namespace Google.Protobuf.Bolt.Playground
             input.ReadMessage(Details);
             break;
           }
+        }
+      }
+    }
+  }
+
+  public sealed partial class Error : pb::IMessage<Error> {
+    private static readonly pb::MessageParser<Error> _parser = new pb::MessageParser<Error>(() => new Error());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<Error> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Protobuf.Bolt.Playground.PlaygroundReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Error() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Error(Error other) : this() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Error Clone() {
+      return new Error(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as Error);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(Error other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(Error other) {
+      if (other == null) {
+        return;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class EventDetails : pb::IMessage<EventDetails> {
+    private static readonly pb::MessageParser<EventDetails> _parser = new pb::MessageParser<EventDetails>(() => new EventDetails());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<EventDetails> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Protobuf.Bolt.Playground.PlaygroundReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public EventDetails() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public EventDetails(EventDetails other) : this() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public EventDetails Clone() {
+      return new EventDetails(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as EventDetails);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(EventDetails other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(EventDetails other) {
+      if (other == null) {
+        return;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
         }
       }
     }

@@ -1,0 +1,8 @@
+using System;
+
+public class RemoteError : Exception
+{
+	public RemoteError(string message) : base(message)
+	{
+	}
+}

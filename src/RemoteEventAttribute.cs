@@ -1,0 +1,11 @@
+using System;
+
+public class RemoteEventAttribute : Attribute
+{
+	public RemoteEventAttribute(string name)
+	{
+		Name = name;
+	}
+
+	public string Name { get; }
+}

@@ -1,0 +1,11 @@
+using System;
+
+public class RemoteListenerAttribute : Attribute
+{
+	public RemoteListenerAttribute(string name)
+	{
+		Name = name;
+	}
+
+	public string Name { get; }
+}

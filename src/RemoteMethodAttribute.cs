@@ -1,0 +1,11 @@
+using System;
+
+public class RemoteMethodAttribute : Attribute
+{
+	public RemoteMethodAttribute(string name)
+	{
+		Name = name;
+	}
+
+	public string Name { get; }
+}

@@ -1,0 +1,4 @@
+public class RemoteResponse
+{
+	public RemoteError Error { get; set; }
+}

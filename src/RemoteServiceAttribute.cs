@@ -1,0 +1,11 @@
+using System;
+
+public class RemoteServiceAttribute : Attribute
+{
+	public RemoteServiceAttribute(string name)
+	{
+		Name = name;
+	}
+
+	public string Name { get; }
+}
