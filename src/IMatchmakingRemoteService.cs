@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Il2CppDummyDll;
@@ -10,12 +9,12 @@ using Il2CppDummyDll;
 public interface IMatchmakingRemoteService : IRemoteService
 {
 	[Token(Token = "0x6000111")]
-	Task ConfirmAsync([Optional] CancellationToken cancellationToken);
+	Task ConfirmAsync(CancellationToken cancellationToken = default);
 	/// <summary>
 	/// Only start takes a request; confirm and cancel act on the current search.
 	/// </summary>
 	[Token(Token = "0x6000112")]
-	Task StartAsync(MatchmakingStartRequest request, [Optional] CancellationToken cancellationToken);
+	Task StartAsync(MatchmakingStartRequest request, CancellationToken cancellationToken = default);
 	[Token(Token = "0x6000113")]
-	Task CancelAsync([Optional] CancellationToken cancellationToken);
+	Task CancelAsync(CancellationToken cancellationToken = default);
 }

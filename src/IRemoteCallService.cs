@@ -1,8 +1,6 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
-using Google.Protobuf;
 using Il2CppDummyDll;
 
 [Token(Token = "0x200001D")]
@@ -13,12 +11,12 @@ public interface IRemoteCallService : IRemoteService
 	/// </summary>
 	[Token(Token = "0x600010A")]
 	[Obsolete]
-	Task SendAsync(RemoteRequest request, [Optional] CancellationToken cancellationToken);
+	Task SendAsync(RemoteRequest request, CancellationToken cancellationToken = default);
 	[Token(Token = "0x600010B")]
-	Task<RemoteResponse> CallAsync(RemoteRequest request, [Optional] CancellationToken cancellationToken);
+	Task<RemoteResponse> CallAsync(RemoteRequest request, CancellationToken cancellationToken = default);
 	/// <summary>
 	/// Takes only a cancellation token, so it cannot choose which request to end.
 	/// </summary>
 	[Token(Token = "0x600010C")]
-	Task DisconnectAsync([Optional] CancellationToken cancellationToken);
+	Task DisconnectAsync(CancellationToken cancellationToken = default);
 }

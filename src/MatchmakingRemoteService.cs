@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Il2CppDummyDll;
@@ -17,19 +16,19 @@ public class MatchmakingRemoteService : RemoteServiceBase, IMatchmakingRemoteSer
 
 	[Token(Token = "0x6000115")]
 	[RemoteMethod("confirm")]
-	public Task ConfirmAsync([Optional] CancellationToken cancellationToken)
+	public Task ConfirmAsync(CancellationToken cancellationToken = default)
 	{
 		return InvokeAsync(nameof(ConfirmAsync), cancellationToken);
 	}
 	[Token(Token = "0x6000116")]
 	[RemoteMethod("start")]
-	public Task StartAsync(MatchmakingStartRequest request, [Optional] CancellationToken cancellationToken)
+	public Task StartAsync(MatchmakingStartRequest request, CancellationToken cancellationToken = default)
 	{
 		return InvokeAsync(nameof(StartAsync), cancellationToken, request);
 	}
 	[Token(Token = "0x6000117")]
 	[RemoteMethod("cancel")]
-	public Task CancelAsync([Optional] CancellationToken cancellationToken)
+	public Task CancelAsync(CancellationToken cancellationToken = default)
 	{
 		return InvokeAsync(nameof(CancelAsync), cancellationToken);
 	}
