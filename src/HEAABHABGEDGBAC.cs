@@ -1,10 +1,4 @@
 using pb = global::Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
-using Google.Protobuf;
-using Google.Protobuf.WellKnownTypes;
-using System;
-using System.Diagnostics;
 
 public static class HEAABHABGEDGBAC {
   private static Google.Protobuf.Reflection.FileDescriptor descriptor;
