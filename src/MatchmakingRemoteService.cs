@@ -8,7 +8,7 @@ using Il2CppDummyDll;
 /// </summary>
 [Token(Token = "0x2000020")]
 [RemoteService("MatchmakingRemoteService")]
-public class MatchmakingRemoteService : RemoteServiceBase, IMatchmakingRemoteService, IRemoteService
+public class MatchmakingRemoteService : RemoteServiceBase, IMatchmakingRemoteService
 {
 	public MatchmakingRemoteService(IRemoteCallService remoteCallService) : base(remoteCallService)
 	{
